@@ -1,0 +1,4 @@
+// Stand-in for Unity's UnityEngine namespace.
+namespace UnityEngine
+{
+}
